@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Turing;
-using Turing.Sample;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
 
