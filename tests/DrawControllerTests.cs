@@ -16,10 +16,10 @@ public class DrawControllerTests {
         draw.Remove();
         var first = draw.LineRendererFactory();
         draw.LineRendererFactory();
-        var second = draw.LineRendererFactory();
-        first.positionCount = second.positionCount = 2;
+        var newest = draw.LineRendererFactory();
+        first.positionCount = newest.positionCount = 2;
         draw.Remove();
-        Assert.AreEqual((2, 0), (first.positionCount, second.positionCount));
+        Assert.AreEqual((2, 0), (first.positionCount, newest.positionCount));
         draw.Clear();
         Assert.AreEqual(0, first.positionCount);
     }
